@@ -82,6 +82,9 @@ namespace DevExpress.XtraSpreadsheet.Forms {
 			LBoxNumberCategory.DataBindings.Add("SelectedValue", this.viewModel, "NumberCategory", true, DataSourceUpdateMode.OnPropertyChanged);
 			LblNumberSample.DataBindings.Add("Text", this.viewModel, "NumberSampleText", false, DataSourceUpdateMode.OnPropertyChanged);
 			FormatNumberDecimalControl.DataBindings.Add("DecimalPlaces", this.viewModel, "DecimalPlaces", true, DataSourceUpdateMode.OnPropertyChanged);
+			FormatNumberDecimalControl.DataBindings.Add("UseThousandSeparator", this.viewModel, "UseThousandSeparator", true, DataSourceUpdateMode.OnPropertyChanged);
+			FormatNumberDecimalControl.DataBindings.Add("CurrencySymbol", this.viewModel, "CurrencySymbol", true, DataSourceUpdateMode.OnPropertyChanged);
+			FormatNumberDecimalControl.DataBindings.Add("NegativeNumbers", this.viewModel, "NegativeNumbers", true, DataSourceUpdateMode.OnPropertyChanged);
 			FormatNumberTypeControl.DataBindings.Add("SelectedTypeIndex", this.viewModel, "SelectedTypeIndex", true, DataSourceUpdateMode.OnPropertyChanged);
 			FormatNumberCustomControl.DataBindings.Add("CustomFormatCode", this.viewModel, "CustomFormatCode", true, DataSourceUpdateMode.OnPropertyChanged);
 			LblNumberDescription.DataBindings.Add("Text", this.viewModel, "NumberDescription", false, DataSourceUpdateMode.OnPropertyChanged);

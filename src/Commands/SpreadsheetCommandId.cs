@@ -1,0 +1,3 @@
+namespace DevExpress.XtraSpreadsheet.Commands {
+	public enum SpreadsheetCommandId { InsertPivotTable, InsertTable, InsertPicture }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the bar (ribbon) library: a bar item with a caption and a click, and the item builder base.
+namespace DevExpress.XtraBars {
+	using System;
+	public class BarItem {
+		public string Caption { get; set; }
+		public event EventHandler ItemClick;
+		public void PerformClick() { ItemClick?.Invoke(this, EventArgs.Empty); }
+	}
+}
+namespace DevExpress.XtraBars.Commands {
+	using System.Collections.Generic;
+	public class BarCreationContextBase { }
+	public abstract class CommandBasedBarItemBuilder {
+		public abstract void PopulateItems(List<BarItem> items, BarCreationContextBase creationContext);
+	}
+}
