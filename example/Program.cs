@@ -1,6 +1,4 @@
-// Example host: a main window with the stand-in spreadsheet control, the insert items and both dialogs.
 namespace SpreadsheetDialogsExample {
-	using System;
 	using System.Collections.Generic;
 	using System.Windows.Forms;
 	using DevExpress.Spreadsheet;
@@ -10,12 +8,11 @@ namespace SpreadsheetDialogsExample {
 	using DevExpress.XtraSpreadsheet.UI;
 	class MainForm : Form, ISortOptionsForm {
 		readonly SpreadsheetControl spreadsheet = new SpreadsheetControl { Dock = DockStyle.Fill, ActiveCellValue = 1234.567 };
-		readonly Label status = new Label { Dock = DockStyle.Bottom, Text = "Ready" };
+		readonly Label status = new Label { Dock = DockStyle.Bottom };
 		readonly PivotDataField dataField = new PivotDataField();
 		MainForm() {
 			Text = "Spreadsheet dialogs example";
 			Width = 640;
-			Height = 420;
 			var tools = new ToolStrip();
 			var items = new List<BarItem>();
 			new SpreadsheetTablesItemBuilder().PopulateItems(items, null);
@@ -26,18 +23,13 @@ namespace SpreadsheetDialogsExample {
 			}
 			tools.Items.Add("More Sort Options", null, (s, e) => new PivotTableMoreSortOptionsForm(new PivotTableMoreSortOptionsViewModel(spreadsheet, this, "Region", true)).Show());
 			tools.Items.Add("Number Format", null, (s, e) => {
-				using(var form = new PivotTableNumberFormatForm(new PivotTableNumberFormatViewModel(spreadsheet, dataField)))
-					if(form.ShowDialog(this) == DialogResult.OK)
-						status.Text = "Number format: " + dataField.NumberFormat;
+				if(new PivotTableNumberFormatForm(new PivotTableNumberFormatViewModel(spreadsheet, dataField)).ShowDialog(this) == DialogResult.OK)
+					status.Text = "Number format: " + dataField.NumberFormat;
 			});
 			Controls.AddRange(new Control[] { spreadsheet, status, tools });
 		}
-		public void Update(PivotTableMoreSortOptionsViewModel viewModel) {
-			status.Text = viewModel.DescriptionSortOptions;
-		}
-		[STAThread]
-		static void Main() {
-			Application.Run(new MainForm());
-		}
+		public void Update(PivotTableMoreSortOptionsViewModel viewModel) => status.Text = viewModel.DescriptionSortOptions;
+		[System.STAThread]
+		static void Main() => Application.Run(new MainForm());
 	}
 }

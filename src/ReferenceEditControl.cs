@@ -3,9 +3,6 @@ namespace DevExpress.XtraSpreadsheet {
 	using System.Collections.Generic;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraSpreadsheet.Model;
-	/// <summary>
-	/// One-line range reference editor; while Activated, the spreadsheet's selection is written into it.
-	/// </summary>
 	public class ReferenceEditControl : TextEdit {
 		SpreadsheetControl spreadsheetControl;
 		public bool Activated { get; set; }
@@ -15,7 +12,7 @@ namespace DevExpress.XtraSpreadsheet {
 		public bool SuppressActiveSheetChanging { get; set; }
 		public event EventHandler SelectionChanged;
 		public SpreadsheetControl SpreadsheetControl {
-			get { return spreadsheetControl; }
+			get => spreadsheetControl;
 			set {
 				if(spreadsheetControl != null)
 					spreadsheetControl.SelectionChanged -= OnSpreadsheetSelectionChanged;
@@ -26,7 +23,7 @@ namespace DevExpress.XtraSpreadsheet {
 		}
 		public List<CellRange> Selection {
 			get {
-				string prefix = EditValuePrefix ?? string.Empty;
+				string prefix = EditValuePrefix ?? "";
 				return CellRange.Parse(Text.StartsWith(prefix) ? Text.Substring(prefix.Length) : Text, PositionType);
 			}
 		}
@@ -37,10 +34,6 @@ namespace DevExpress.XtraSpreadsheet {
 		void OnSpreadsheetSelectionChanged(object sender, EventArgs e) {
 			if(Activated && spreadsheetControl.Selection != null)
 				Text = EditValuePrefix + spreadsheetControl.Selection.ToString(PositionType, IncludeSheetName ? spreadsheetControl.ActiveSheetName : null);
-		}
-		protected override void Dispose(bool disposing) {
-			SpreadsheetControl = null;
-			base.Dispose(disposing);
 		}
 	}
 }

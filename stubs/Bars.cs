@@ -1,10 +1,10 @@
-// Stand-in for the bar (ribbon) library: a bar item with a caption and a click, and the item builder base.
+// Stand-in for the bar library: a bar item and the item builder base.
 namespace DevExpress.XtraBars {
 	using System;
 	public class BarItem {
 		public string Caption { get; set; }
 		public event EventHandler ItemClick;
-		public void PerformClick() { ItemClick?.Invoke(this, EventArgs.Empty); }
+		public void PerformClick() => ItemClick?.Invoke(this, EventArgs.Empty);
 	}
 }
 namespace DevExpress.XtraBars.Commands {

@@ -1,5 +1,4 @@
-// Stand-in for the spreadsheet control, a whole engine that is not rebuilt: a plain Control with one
-// sheet, a selection and an active cell value; commands and warnings are only written out.
+// Stand-in for the spreadsheet control, an engine not rebuilt: one sheet, a selection, an active cell value.
 namespace DevExpress.XtraSpreadsheet {
 	using System;
 	using System.Windows.Forms;
@@ -11,17 +10,17 @@ namespace DevExpress.XtraSpreadsheet {
 		public double ActiveCellValue { get; set; }
 		public event EventHandler SelectionChanged;
 		public CellRange Selection {
-			get { return selection; }
+			get => selection;
 			set {
 				selection = value;
 				SelectionChanged?.Invoke(this, EventArgs.Empty);
 			}
 		}
-		public void ShowWarningMessage(string message) { Console.Error.WriteLine(message); }
-		public void ExecuteCommand(SpreadsheetCommandId commandId) { Console.WriteLine(commandId); }
+		public void ShowWarningMessage(string message) => Console.Error.WriteLine(message);
+		public void ExecuteCommand(SpreadsheetCommandId commandId) => Console.WriteLine(commandId);
 	}
 }
-// Stand-in for the spreadsheet API's pivot data field.
+// Stand-in: the pivot data field.
 namespace DevExpress.Spreadsheet {
 	public class PivotDataField {
 		public string NumberFormat { get; set; }

@@ -1,17 +1,16 @@
-// Stand-in for the tab control library: a TabPage that leaves its TabControl when hidden.
+// Stand-in for the tab library: a page that leaves its TabControl when hidden.
 namespace DevExpress.XtraTab {
 	using System.Windows.Forms;
 	public class XtraTabPage : TabPage {
 		TabControl tabControl;
 		public bool PageVisible {
-			get { return Parent != null; }
+			get => Parent != null;
 			set {
-				if(value && tabControl != null)
-					tabControl.TabPages.Add(this);
-				else if(!value && Parent != null) {
-					tabControl = (TabControl)Parent;
-					tabControl.TabPages.Remove(this);
-				}
+				tabControl = (TabControl)Parent ?? tabControl;
+				if(value)
+					tabControl?.TabPages.Add(this);
+				else
+					tabControl?.TabPages.Remove(this);
 			}
 		}
 	}

@@ -2,9 +2,6 @@ namespace DevExpress.XtraSpreadsheet.UI {
 	using DevExpress.XtraBars;
 	using DevExpress.XtraSpreadsheet.Commands;
 	using DevExpress.XtraSpreadsheet.Localization;
-	/// <summary>
-	/// A bar button that runs its command on the spreadsheet control the host sets.
-	/// </summary>
 	public class SpreadsheetCommandBarButtonItem : BarItem {
 		public SpreadsheetCommandId CommandId { get; private set; }
 		public SpreadsheetControl SpreadsheetControl { get; set; }
