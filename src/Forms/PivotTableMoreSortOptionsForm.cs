@@ -12,11 +12,11 @@ namespace DevExpress.XtraSpreadsheet.Forms {
 	#region PivotTableMoreSortOptionsForm
 	public partial class PivotTableMoreSortOptionsForm : ReferenceEditForm {
 		#region Fields
+		readonly PivotTableMoreSortOptionsViewModel viewModel;
 		/// <summary>
 		/// Sort options dialog this one returns to: it is shown again whenever this form closes,
 		/// whether by OK, Cancel or the close box.
 		/// </summary>
-		readonly PivotTableMoreSortOptionsViewModel viewModel;
 		ISortOptionsForm sortOptionsForm;
 		#endregion
 		/// <summary>
